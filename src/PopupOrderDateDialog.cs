@@ -57,8 +57,7 @@ namespace DeliveryMobile
 
             Util.SetTextFont(okButton, cancelButton, clearButton);
             cancelButton.Text = cancelText.ToUpper();
-            // clearText must be non-null even when the button stays hidden.
-            clearButton.Text = clearText.ToUpper();
+            clearButton.Text = clearText?.ToUpper();
 
             datePicker.DateTime = dateTime;
             // The Android picker takes limits as milliseconds since 1970-01-01. For example, a

@@ -53,9 +53,7 @@ namespace DeliveryMobile
             timePicker.SetIs24HourView(Java.Lang.Boolean.True);
             Util.SetTextFont(okButton, cancelButton, clearButton);
             cancelButton.Text = cancelText.ToUpper();
-            // Runs even when the clear button is hidden, so clearText must not be null here or
-            // ToUpper throws.
-            clearButton.Text = clearText.ToUpper();
+            clearButton.Text = clearText?.ToUpper();
 
             // The picker starts on the rounded value, so pressing OK without touching it returns
             // that rounded time, not the original minutes.
