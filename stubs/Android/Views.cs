@@ -55,32 +55,30 @@ namespace Android.Views
         /// </summary>
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
-            var layout = ResourceField("Layout", field => (int)field.GetRawConstantValue() == resource);
+            var layout = AppDomain.CurrentDomain.GetAssemblies()
+                .SelectMany(assembly => assembly.GetTypes())
+                .Where(type => type.Name == "Layout" && type.DeclaringType?.Name == "Resource")
+                .SelectMany(type => type.GetFields(BindingFlags.Public | BindingFlags.Static))
+                .First(field => (int)field.GetRawConstantValue() == resource);
+            var ids = layout.DeclaringType.DeclaringType.GetNestedType("Id").GetFields(BindingFlags.Public | BindingFlags.Static);
             var path = Path.Combine(Path.GetDirectoryName(layout.DeclaringType.Assembly.Location), "Resources", "layout", layout.Name + ".xml");
-            var view = Build(XElement.Load(path));
+            var view = Build(XElement.Load(path), ids);
             if (!attachToRoot)
                 return view;
             root.AddView(view);
             return root;
         }
 
-        private static View Build(XElement element)
+        private static View Build(XElement element, FieldInfo[] ids)
         {
             var view = (View)Activator.CreateInstance(typeof(LayoutInflater).Assembly.GetType("Android.Widget." + element.Name.LocalName, true));
             var id = (string)element.Attribute(AndroidNs + "id");
             if (id != null)
-                view.Id = (int)ResourceField("Id", field => "@+id/" + field.Name == id).GetRawConstantValue();
+                view.Id = (int)ids.First(field => "@+id/" + field.Name == id).GetRawConstantValue();
             foreach (var child in element.Elements())
-                ((ViewGroup)view).AddView(Build(child));
+                ((ViewGroup)view).AddView(Build(child, ids));
             return view;
         }
-
-        private static FieldInfo ResourceField(string kind, Func<FieldInfo, bool> match) =>
-            AppDomain.CurrentDomain.GetAssemblies()
-                .SelectMany(assembly => assembly.GetTypes())
-                .Where(type => type.Name == kind && type.DeclaringType?.Name == "Resource")
-                .SelectMany(type => type.GetFields(BindingFlags.Public | BindingFlags.Static))
-                .First(match);
     }
 
     public enum WindowFeatures
