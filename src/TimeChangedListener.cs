@@ -15,12 +15,12 @@ namespace DeliveryMobile
         /// The arguments are the picker, then the hour and the minute, in the order Android passes
         /// them.
         /// </summary>
-        public delegate void eTimeChanged(TimePicker arg1, int arg2, int arg3);
+        public delegate void eTimeChanged(TimePicker view, int hourOfDay, int minute);
 
-        public void OnTimeChanged(TimePicker arg1, int arg2, int arg3)
+        public void OnTimeChanged(TimePicker view, int hourOfDay, int minute)
         {
             if (TimeChanged != null)
-                TimeChanged(arg1, arg2, arg3);
+                TimeChanged(view, hourOfDay, minute);
         }
     }
 }
