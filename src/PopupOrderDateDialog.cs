@@ -67,14 +67,12 @@ namespace DeliveryMobile
             {
                 // The DateTime Kind is ignored here, so the limit is counted from the given
                 // wall-clock value, not converted to UTC.
-                var diff = Convert.ToInt64((minDate - origin).TotalMilliseconds);
-                datePicker.MinDate = diff;
+                datePicker.MinDate = Convert.ToInt64((minDate - origin).TotalMilliseconds);
             }
 
             if(maxDate < DateTime.MaxValue)
             {
-                var diff = Convert.ToInt64((maxDate - origin).TotalMilliseconds);
-                datePicker.MaxDate = diff;
+                datePicker.MaxDate = Convert.ToInt64((maxDate - origin).TotalMilliseconds);
             }
 
             okButton.Click += delegate {
